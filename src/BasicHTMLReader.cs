@@ -1,0 +1,8 @@
+namespace HTMLBuilder
+{
+	public class BasicHTMLReader
+	{
+		public string RootToUse {get;set;}
+		public bool UsesRoot {get;set;}
+	}
+}

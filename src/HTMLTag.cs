@@ -1,0 +1,6 @@
+namespace HTMLBuilder
+{
+	public class HTMLTag
+	{
+	}
+}
