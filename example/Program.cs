@@ -6,7 +6,7 @@ class Program
 {
 	static void Main(string[] args)
 	{
-		var reader = new BasicHTMLReader {RootToUse = args[0], UsesRoot = args[0] != ""};
+		var reader = new BasicHTMLReader {RootToUse = args[0], UsesRoot = !String.IsNullOrEmpty(args[0])};
 		var config = new HTMLBuildConfiguration();
 		for (int i = 1; i < args.Length; i++)
 			config.Targets.Add(new HTMLBuildTarget(reader, args[i]));
